@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Beltelio.FormSubmission
+{
+    public class FormSubmissionDomainSharedModule : AbpModule
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beltelio.FormSubmission.Localization
+{
+    public class FormSubmissionResource
+    {
+    }
+}
