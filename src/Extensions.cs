@@ -31,7 +31,6 @@ namespace Beltelio.FormSubmission
         public static List<SubmissionOutputDto> TransformSubmissionItems(
             this IReadOnlyList<Dictionary<string, object>> items)
         {
-            var predefinedProps = SubmissionTypeProps;
             return items.Select(x =>
             {
                 // The parsed time is marked as UTC without any conversion, so the stored text has
@@ -40,9 +39,9 @@ namespace Beltelio.FormSubmission
                 Guid? tenantId = null;
                 // An unparseable TenantId leaves the tenant null rather than failing the whole
                 // record.
-                if (Guid.TryParse(x["TenantId"].ToString(), out var rst1))
+                if (Guid.TryParse(x["TenantId"].ToString(), out var parsedTenantId))
                 {
-                    tenantId = rst1;
+                    tenantId = parsedTenantId;
                 }
                 // FormId, _id and PubDoi fall back to Guid.Empty when they do not parse.
                 Guid.TryParse(x["FormId"].ToString(), out var formId);
@@ -104,8 +103,8 @@ namespace Beltelio.FormSubmission
                 // Every key not named by SubmissionTypeInfo ends up in FormData, including nested
                 // objects such as UserInfo, PubInfo and FormInfo, since those are not property
                 // names.
-                var props = x.Where(a => !predefinedProps.Contains(a.Key))
-                    .ToDictionary(b => b.Key, c => c.Value);
+                var props = x.Where(entry => !SubmissionTypeProps.Contains(entry.Key))
+                    .ToDictionary(entry => entry.Key, entry => entry.Value);
                 // Reconstruct
                 var dto = new SubmissionOutputDto
                 {
@@ -177,21 +176,20 @@ namespace Beltelio.FormSubmission
         public static List<SubmissionOutputDto> TransformVisitorItems(
             this IReadOnlyList<Dictionary<string, object>> items)
         {
-            var predefinedProps = VisitorTypeProps;
             return items.Select(x =>
             {
                 Guid? tenantId = null;
-                if (Guid.TryParse(x["TenantId"].ToString(), out var rst1))
+                if (Guid.TryParse(x["TenantId"].ToString(), out var parsedTenantId))
                 {
-                    tenantId = rst1;
+                    tenantId = parsedTenantId;
                 }
                 // Treated as UTC with no conversion, as in the submission transform.
                 var creationTime = DateTime.SpecifyKind(DateTime.Parse(x["CreationTime"].ToString()!), DateTimeKind.Utc);
                 Guid.TryParse(x["_id"].ToString(), out var id);
                 // A missing or unparseable TypeInfoId gives Guid.Empty.
                 Guid.TryParse(x["TypeInfoId"].ToString(), out var pubDoi);
-                var props = x.Where(a => !predefinedProps.Contains(a.Key))
-                    .ToDictionary(b => b.Key, c => c.Value);
+                var props = x.Where(entry => !VisitorTypeProps.Contains(entry.Key))
+                    .ToDictionary(entry => entry.Key, entry => entry.Value);
                 // Reconstruct
                 var dto = new SubmissionOutputDto
                 {
