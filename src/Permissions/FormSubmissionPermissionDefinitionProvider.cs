@@ -11,7 +11,7 @@ namespace Beltelio.FormSubmission.Permissions
         /// </summary>
         public override void Define(IPermissionDefinitionContext context)
         {
-            var group = context.AddGroup(FormSubmissionPermissions.GroupName, null);
+            context.AddGroup(FormSubmissionPermissions.GroupName, null);
         }
 
         private static LocalizableString L(string name)
